@@ -23,8 +23,7 @@ namespace WebTestCmdlet
         /// </summary>
         public void WriteFormattedWarning(String format, params object[] args)
         {
-            string str = String.Format(format, args);
-            CommandRuntime.Host.UI.WriteWarningLine(str);
+            CommandRuntime.Host.UI.WriteWarningLine(String.Format(format, args));
         }
     }
 }
