@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 namespace WebTestCmdlet
 {
-    // This class references a PSSnapin class used by RegClassAssembly.exe
+    // This class references a PSSnapin class used by InstallUtil.exe
     //  utility to register your cmdlet for use with PowerShell.
     [RunInstaller(true)]
     public class WebTestSnapIn : PSSnapIn
